@@ -1,37 +1,13 @@
 #nullable enable
-using adcDB;
-using Controller.BusyForms;
 using Controller.Cache;
-using Controller.Caching.Interfaces;
-using Controller.Caching.Repositories;
-using Controller.Caching.Services;
-using Controller.Configuration.DBConfig;
 using Controller.Interfaces;
-using Controller.Logging;
-using Controller.QryMod;
-using CurUtil_v2;
-using Domain.Utils;
-using CurUtil_v2.CryptoUtilities;
-using CurUtil_v2.DataTransfer;
-using DC.Exceptions;
-using DevComponents.DotNetBar;
-using Domain.Cache;
 using Domain.DTOs;
-using Domain.DTOs.Company;
 using Domain.Entities;
 using Domain.Enums;
-using Domain.Repositories;
-using Domain.Services;
-using Domain.Services.Restore;
 using Domain.Users.UserPermissions;
-using Domain.VoucherClassTypes;
-using Domain.VoucherClassTypes.Common;
-using Microsoft.Data.SqlClient;
-using Microsoft.Extensions.DependencyInjection;
 using Newtonsoft.Json;
 using System.Data.Common;
 using System.Runtime.CompilerServices;
-using SqlServices = Domain.SqlClient.SqlServices;
 
 namespace Controller.BusyObjects
 {

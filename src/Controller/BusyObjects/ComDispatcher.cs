@@ -1,8 +1,3 @@
-using Domain.Models.Exceptions.Sql;
-using Domain.Services;
-using Domain.SqlClient;
-using Domain.Utils;
-using DotNetBarHelpers;
 using System;
 
 namespace Controller.BusyObjects

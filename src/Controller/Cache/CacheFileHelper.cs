@@ -1,16 +1,6 @@
-using CurUtil.Misc;
-using CurUtil.Persisters;
-using CurUtil_v2;
-using CurUtil_v2.CryptoUtilities;
-using DC.Exceptions;
-using Domain.Cache;
 using Domain.Entities;
 using Domain.Enums;
-using Domain.SrcServers.Errors;
-using Domain.VoucherClassTypes.Common;
-using Domain.VoucherClassTypes.Interfaces;
 using System;
-using static CurUtil_v2.DataTransfer.FileSupport_V1;
 
 namespace Controller.Cache
 {

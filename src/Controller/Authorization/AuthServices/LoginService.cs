@@ -1,8 +1,6 @@
-using Controller.Configuration.DBConfig;
 using Controller.Interfaces;
 using Domain.Entities;
 using Domain.Enums;
-using Domain.Repositories;
 
 namespace Controller.Authorization.AuthServices
 {

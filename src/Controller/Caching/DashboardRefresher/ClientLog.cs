@@ -1,5 +1,3 @@
-using DevComponents.DotNetBar;
-
 namespace Controller.Caching.DashboardRefresher
 {
     public static class ClientLog

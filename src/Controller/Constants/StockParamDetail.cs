@@ -1,0 +1,4 @@
+namespace Controller.Constants
+{
+    public class StockParamDetail { }
+}

@@ -1,0 +1,4 @@
+namespace Controller.DTOs
+{
+    public class VchGstSumDTO { }
+}

@@ -1,0 +1,4 @@
+namespace Controller.Interfaces
+{
+    public interface IPrintRepository { }
+}

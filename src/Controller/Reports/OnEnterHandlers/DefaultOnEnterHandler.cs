@@ -1,0 +1,4 @@
+namespace Controller.Reports.OnEnterHandlers
+{
+    public class DefaultOnEnterHandler { }
+}

@@ -1,0 +1,4 @@
+namespace Controller.Services
+{
+    public class TranServices { }
+}

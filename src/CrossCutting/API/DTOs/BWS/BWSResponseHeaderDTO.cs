@@ -1,0 +1,4 @@
+namespace CrossCutting.API.DTOs.BWS
+{
+    public class BWSResponseHeaderDTO { }
+}

@@ -1,0 +1,4 @@
+namespace CrossCutting.API.Http.Classes
+{
+    public class DefaultHeadersProvider { }
+}

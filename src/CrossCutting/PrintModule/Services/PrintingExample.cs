@@ -1,0 +1,4 @@
+namespace CrossCutting.PrintModule.Services
+{
+    public class PrintingExample { }
+}

@@ -1,0 +1,4 @@
+namespace Domain.DTOs
+{
+    public class BCPrintFormatDTO { }
+}

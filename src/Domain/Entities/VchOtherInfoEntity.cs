@@ -1,0 +1,4 @@
+namespace Domain.Entities
+{
+    public class VchOtherInfoEntity { }
+}

@@ -1,0 +1,4 @@
+namespace Domain.Enums
+{
+    public enum DayType { }
+}

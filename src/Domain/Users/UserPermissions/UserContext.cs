@@ -1,0 +1,4 @@
+namespace Domain.Users.UserPermissions
+{
+    public class UserContext { }
+}
