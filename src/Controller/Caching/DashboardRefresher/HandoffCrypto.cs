@@ -9,5 +9,15 @@ namespace Controller.Caching.DashboardRefresher
 
         /// <summary>12-byte nonce base.</summary>
         private static readonly byte[] NonceBase = BuildNonce12();
+
+        private static byte[] BuildKey32()
+        {
+            return RandomNumberGenerator.GetBytes(32);
+        }
+
+        private static byte[] BuildNonce12()
+        {
+            return RandomNumberGenerator.GetBytes(12);
+        }
     }
 }

@@ -21,6 +21,14 @@ namespace Controller.Caching.DashboardRefresher
         /// A single callback, not an event; assigning it replaces any earlier handler.
         /// </summary>
         private Action<PipeMessage> _onMessage;
+
+        public void Dispose()
+        {
+            _cts?.Cancel();
+            _writer?.Dispose();
+            _pipe?.Dispose();
+            _cts?.Dispose();
+        }
     }
 
     /// Message exchanged over the NamedPipe.
