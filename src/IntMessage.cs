@@ -98,6 +98,26 @@ public partial class MessageProcessor
         {
             return System.Convert.ToSingle(GetValue());
         }
+        public virtual uint ToUInt322()
+        {
+            return System.Convert.ToUInt32(GetValue());
+        }
+        public virtual int ToInt32()
+        {
+            return System.Convert.ToInt32(GetValue());
+        }
+        public virtual double ToDouble()
+        {
+            return System.Convert.ToDouble(GetValue());
+        }
+        public virtual bool ToBoolean()
+        {
+            return System.Convert.ToBoolean(GetValue());
+        }
+        public virtual short ToInt16()
+        {
+            return System.Convert.ToInt16(GetValue());
+        }
     }
     private sealed partial class IntMessage : MessageProcessor.NativeHandleBase
     {
