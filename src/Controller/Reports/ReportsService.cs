@@ -1,5 +1,7 @@
 using Controller.Interfaces.Reports;
 using System;
+using System.Collections.Generic;
+using System.Data;
 
 namespace Controller.Reports
 {
@@ -13,5 +15,33 @@ namespace Controller.Reports
         /// </summary>
         private Func<bool> onLoadMarkCacheDirty;
         private readonly IReportsRepository _repository;
+
+        public ReportsService(IReportsRepository repository, Func<bool> onLoadMarkCacheDirty = null)
+        {
+            _repository = repository;
+            this.onLoadMarkCacheDirty = onLoadMarkCacheDirty;
+        }
+
+        public DataTable GetLedgerReport(DateTime startDate, DateTime endDate)
+        {
+            onLoadMarkCacheDirty?.Invoke();
+            return _repository.GetLedgerData(startDate, endDate);
+        }
+
+        /// <summary>
+        /// FieldName is the DataTable column that GetLedgerData returns for each column.
+        /// </summary>
+        public List<ReportColumn> GetLedgerColumns()
+        {
+            return new List<ReportColumn>
+            {
+                new ReportColumn { Heading = "Date", FieldName = "Date", ColDataType = ReportColumnDataType.Date },
+                new ReportColumn { Heading = "Vch No", FieldName = "VchNo", ColDataType = ReportColumnDataType.Text },
+                new ReportColumn { Heading = "Account", FieldName = "Account", ColDataType = ReportColumnDataType.Text },
+                new ReportColumn { Heading = "Debit", FieldName = "Debit", ColDataType = ReportColumnDataType.Double, Alignment = ColumnAlignment.Right, IsTotalColumn = true },
+                new ReportColumn { Heading = "Credit", FieldName = "Credit", ColDataType = ReportColumnDataType.Double, Alignment = ColumnAlignment.Right, IsTotalColumn = true },
+                new ReportColumn { Heading = "Balance", FieldName = "Balance", ColDataType = ReportColumnDataType.Balance, Alignment = ColumnAlignment.Right }
+            };
+        }
     }
 }
