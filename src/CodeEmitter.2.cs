@@ -63,7 +63,6 @@ public partial class CodeEmitter {
         private int _position;
         public ByteBlock(byte[] bytes) {
             _bytes = bytes;
-            _size = bytes.Length;
         }
         public byte ReadNextByte() {
             return _bytes[_position++];
