@@ -43,9 +43,8 @@ public partial class CodeEmitter {
         }
     }
     private static class IntValue {
-        public static Operand MultiplyUInt64Pair(Operand left, Operand right) {
-            // Wraps modulo 2^64.
-            return new UInt64Value(left.ToUInt642() * right.ToUInt642());
+        public static Operand AndUInt64Pair(Operand left, Operand right) {
+            return new UInt64Value(left.ToUInt642() & right.ToUInt642());
         }
     }
     private sealed class OperandStack {

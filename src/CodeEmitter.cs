@@ -12,7 +12,7 @@ public partial class CodeEmitter
             d = akly.GetRoot();
             b = akly.GetRoot();
         }
-        akly.Register(IntValue.MultiplyUInt64Pair(b, d));
+        akly.Register(IntValue.AndUInt64Pair(b, d));
     }
 
     private void EmitSByteConstant()

@@ -28,17 +28,17 @@ namespace Controller.Tests
             Stack(emitter).GetType().GetMethod("GetRoot").Invoke(Stack(emitter), null);
 
         [Fact]
-        public void EmitOptionalPairAnd_ReplacesTheTopTwoOperandsWithTheirProduct()
+        public void EmitOptionalPairAnd_ReplacesTheTopTwoOperandsWithTheirBitwiseAnd()
         {
             var emitter = new CodeEmitter();
             Push(emitter, Operand("UInt64Value", 7UL));
-            Push(emitter, Operand("UInt64Value", 6UL));
-            Push(emitter, Operand("SByteValue", (sbyte)-1));
+            Push(emitter, Operand("UInt64Value", 0x1F0FUL));
+            Push(emitter, Operand("SByteValue", (sbyte)-16));
 
             Emit(emitter, "EmitOptionalPairAnd");
 
-            // 6 * (ulong)-1 wraps to -6 read as unsigned; 7 stays below.
-            Assert.Equal(unchecked((ulong)-6L), Field(Pop(emitter), "Value"));
+            // (sbyte)-16 sign-extends to 0xFF...F0, so the AND keeps 0x1F00; 7 stays below.
+            Assert.Equal(0x1F00UL, Field(Pop(emitter), "Value"));
             Assert.Equal(7UL, Field(Pop(emitter), "Value"));
         }
 
