@@ -2,12 +2,12 @@ using System;
 using System.Collections.Generic;
 
 public partial class CodeEmitter {
-    private readonly OperandStack akly = new OperandStack();
+    private readonly OperandStack operands = new OperandStack();
     private ByteBlock valueSource;
 
     private abstract class Operand {
         public abstract void SetValue(object value);
-        public abstract ulong ToUInt642();
+        public abstract ulong ToUInt64();
     }
     private sealed partial class UInt64Value : Operand {
         public ulong Value;
@@ -15,14 +15,14 @@ public partial class CodeEmitter {
             // Stored operands convert through their own method, not Convert.
             var operand = value as Operand;
             if (operand != null) {
-                Value = operand.ToUInt642();
+                Value = operand.ToUInt64();
             }
             else {
                 // Null becomes 0; negative or out-of-range numbers throw OverflowException.
                 Value = Convert.ToUInt64(value);
             }
         }
-        public override ulong ToUInt642() {
+        public override ulong ToUInt64() {
             return Value;
         }
         public UInt64Value(ulong value) {
@@ -34,7 +34,7 @@ public partial class CodeEmitter {
         public override void SetValue(object value) {
             Value = Convert.ToSByte(value);
         }
-        public override ulong ToUInt642() {
+        public override ulong ToUInt64() {
             // Sign-extended, so -1 reads as 18446744073709551615.
             return unchecked((ulong)Value);
         }
@@ -44,15 +44,15 @@ public partial class CodeEmitter {
     }
     private static class IntValue {
         public static Operand AndUInt64Pair(Operand left, Operand right) {
-            return new UInt64Value(left.ToUInt642() & right.ToUInt642());
+            return new UInt64Value(left.ToUInt64() & right.ToUInt64());
         }
     }
     private sealed class OperandStack {
         private readonly Stack<Operand> _items = new Stack<Operand>();
-        public Operand GetRoot() {
+        public Operand Pop() {
             return _items.Pop();
         }
-        public void Register(Operand operand) {
+        public void Push(Operand operand) {
             _items.Push(operand);
         }
     }

@@ -19,13 +19,13 @@ namespace Controller.Tests
         private static void Emit(CodeEmitter emitter, string step) =>
             typeof(CodeEmitter).GetMethod(step, Any).Invoke(emitter, null);
 
-        private static object Stack(CodeEmitter emitter) => Field(emitter, "akly");
+        private static object Stack(CodeEmitter emitter) => Field(emitter, "operands");
 
         private static void Push(CodeEmitter emitter, object operand) =>
-            Stack(emitter).GetType().GetMethod("Register").Invoke(Stack(emitter), new[] { operand });
+            Stack(emitter).GetType().GetMethod("Push").Invoke(Stack(emitter), new[] { operand });
 
         private static object Pop(CodeEmitter emitter) =>
-            Stack(emitter).GetType().GetMethod("GetRoot").Invoke(Stack(emitter), null);
+            Stack(emitter).GetType().GetMethod("Pop").Invoke(Stack(emitter), null);
 
         [Fact]
         public void EmitOptionalPairAnd_ReplacesTheTopTwoOperandsWithTheirBitwiseAnd()
