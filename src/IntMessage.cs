@@ -8,7 +8,7 @@ public partial class MessageProcessor
         public static readonly int PointerMethodToken;
         public abstract object GetValue();
         public abstract MessageProcessor.Handle Copy();
-        public abstract void SetValue(object p0);
+        public abstract void SetValue(object newValue);
         public virtual ulong AsUInt64()
         {
             return System.Convert.ToUInt64(GetValue());
@@ -98,7 +98,7 @@ public partial class MessageProcessor
         {
             return System.Convert.ToSingle(GetValue());
         }
-        public virtual uint ToUInt322()
+        public virtual uint ToUInt32()
         {
             return System.Convert.ToUInt32(GetValue());
         }
@@ -126,16 +126,16 @@ public partial class MessageProcessor
             // The product is taken in 64 bits so that bits above the low 32 can be detected. Only
             // the low 32 bits are kept, read as an int. For example, 65536 * 65536 = 4294967296 is
             // stored as 0 with the nonzero code attached, and a product that fits gets code 0.
-            ulong first = left.ToUInt322();
-            ulong second = right.ToUInt322();
+            ulong first = left.ToUInt32();
+            ulong second = right.ToUInt32();
             ulong product = first * second;
             return new MessageProcessor.CompositePayload(new MessageProcessor.IntMessage((int)product), product != (uint)product ? -1593538218 : 0);
         }
         public static MessageProcessor.Handle MultiplyByUInt64(MessageProcessor.Handle left, MessageProcessor.Handle right)
         {
             // Same arithmetic as Multiply; only the overflow code differs.
-            ulong first = left.ToUInt322();
-            ulong second = right.ToUInt322();
+            ulong first = left.ToUInt32();
+            ulong second = right.ToUInt32();
             ulong product = first * second;
             return new MessageProcessor.CompositePayload(new MessageProcessor.IntMessage((int)product), product != (uint)product ? -2009986550 : 0);
         }
@@ -145,8 +145,8 @@ public partial class MessageProcessor
         }
         public static MessageProcessor.Handle MultiplyUnsigned(MessageProcessor.Handle left, MessageProcessor.Handle right)
         {
-            ulong first = left.ToUInt322();
-            ulong second = right.ToUInt322();
+            ulong first = left.ToUInt32();
+            ulong second = right.ToUInt32();
             ulong product = first * second;
             return new MessageProcessor.CompositePayload(new MessageProcessor.IntMessage((int)product), product != (uint)product ? -998211063 : 0);
         }
@@ -183,15 +183,15 @@ public partial class MessageProcessor
         }
         public static MessageProcessor.Handle MultiplyUnchecked(MessageProcessor.Handle left, MessageProcessor.Handle right)
         {
-            ulong first = left.ToUInt322();
-            ulong second = right.ToUInt322();
+            ulong first = left.ToUInt32();
+            ulong second = right.ToUInt32();
             ulong product = first * second;
             return new MessageProcessor.CompositePayload(new MessageProcessor.IntMessage((int)product), product != (uint)product ? -272893932 : 0);
         }
         public static MessageProcessor.Handle MultiplyWide(MessageProcessor.Handle left, MessageProcessor.Handle right)
         {
-            ulong first = left.ToUInt322();
-            ulong second = right.ToUInt322();
+            ulong first = left.ToUInt32();
+            ulong second = right.ToUInt32();
             ulong product = first * second;
             return new MessageProcessor.CompositePayload(new MessageProcessor.IntMessage((int)product), product != (uint)product ? 1486522276 : 0);
         }
@@ -211,8 +211,8 @@ public partial class MessageProcessor
         }
         public static MessageProcessor.Handle MultiplyUInt32(MessageProcessor.Handle left, MessageProcessor.Handle right)
         {
-            ulong first = left.ToUInt322();
-            ulong second = right.ToUInt322();
+            ulong first = left.ToUInt32();
+            ulong second = right.ToUInt32();
             ulong product = first * second;
             return new MessageProcessor.CompositePayload(new MessageProcessor.IntMessage((int)product), product != (uint)product ? -970734331 : 0);
         }

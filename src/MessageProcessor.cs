@@ -7,15 +7,15 @@ public partial class MessageProcessor
         {
             return rawValue;
         }
-        public override void SetValue(object p0)
+        public override void SetValue(object newValue)
         {
-            rawValue = System.Convert.ToInt32(p0);
+            rawValue = System.Convert.ToInt32(newValue);
         }
         public override int ToInt32()
         {
             return rawValue;
         }
-        public override uint ToUInt322()
+        public override uint ToUInt32()
         {
             // The bits of the int read as unsigned, so -1 becomes 4294967295.
             return unchecked((uint)rawValue);
@@ -36,9 +36,9 @@ public partial class MessageProcessor
         {
             return value;
         }
-        public override void SetValue(object p0)
+        public override void SetValue(object newValue)
         {
-            value = p0 is T typed ? typed : (T)System.Convert.ChangeType(p0, typeof(T));
+            value = newValue is T typed ? typed : (T)System.Convert.ChangeType(newValue, typeof(T));
         }
         public override MessageProcessor.Handle Copy()
         {
@@ -48,9 +48,9 @@ public partial class MessageProcessor
     private sealed class EnumValue : MessageProcessor.ValueHandle<object>
     {
         public EnumValue(object value) : base(value) { }
-        public override void SetValue(object p0)
+        public override void SetValue(object newValue)
         {
-            value = System.Enum.ToObject(value.GetType(), p0);
+            value = System.Enum.ToObject(value.GetType(), newValue);
         }
     }
     private sealed class BoolValue : MessageProcessor.ValueHandle<bool>
@@ -112,9 +112,9 @@ public partial class MessageProcessor
         {
             this.type = type;
         }
-        public override void SetValue(object p0)
+        public override void SetValue(object newValue)
         {
-            value = System.Convert.ChangeType(p0, type);
+            value = System.Convert.ChangeType(newValue, type);
         }
     }
     private sealed class PointerValue : MessageProcessor.ValueHandle<System.IntPtr>
@@ -154,9 +154,9 @@ public partial class MessageProcessor
         {
             return Result.GetValue();
         }
-        public override void SetValue(object p0)
+        public override void SetValue(object newValue)
         {
-            Result.SetValue(p0);
+            Result.SetValue(newValue);
         }
         public override MessageProcessor.Handle Copy()
         {
