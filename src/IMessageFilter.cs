@@ -5,14 +5,14 @@
 [System.Runtime.InteropServices.ComImport]
 [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
 [System.Runtime.InteropServices.Guid("00000016-0000-0000-C000-000000000046")]
-internal interface IComBuffer {
+internal interface IMessageFilter {
     /// <summary>
     /// PreserveSig returns the native int as is rather than turning failure codes into exceptions.
     /// </summary>
     [System.Runtime.InteropServices.PreserveSig]
-    int ReadRaw(int callType, System.IntPtr taskCaller, int tickCount, System.IntPtr interfaceInfo);
+    int HandleInComingCall(int callType, System.IntPtr taskCaller, int tickCount, System.IntPtr interfaceInfo);
     [System.Runtime.InteropServices.PreserveSig]
-    int WriteRaw(System.IntPtr taskCallee, int tickCount, int rejectType);
+    int RetryRejectedCall(System.IntPtr taskCallee, int tickCount, int rejectType);
     [System.Runtime.InteropServices.PreserveSig]
-    int SeekRaw(System.IntPtr taskCallee, int tickCount, int pendingType);
+    int MessagePending(System.IntPtr taskCallee, int tickCount, int pendingType);
 }
