@@ -6,11 +6,11 @@ namespace Controller.Cache
 {
     public static class CacheFileHelper
     {
-        #region 2. [CACHE] XOR Obfuscation Bytes and db Sequence for Cache encryption/decryption
+        #region XOR Obfuscation Bytes and db Sequence for Cache encryption/decryption
         private static readonly byte[] XORBytes = new byte[] { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 };
         private static readonly byte[] _dbSequence = new byte[] { 3, 6, 2, 1, 4, 0, 5, 7 };
         #endregion
-        #region [NEW] Event to decouple from Controller Paginated context + Persisting cascade changes to database 
+        #region Event to decouple from Controller Paginated context + Persisting cascade changes to database 
 
         /// <summary>
         /// A public field, not an event: any assignment replaces earlier handlers, and it is null
