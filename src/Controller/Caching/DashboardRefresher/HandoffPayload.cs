@@ -1,59 +1,42 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.IO.Pipes;
-using System.Threading;
+using System.Security.Cryptography;
 
 namespace Controller.Caching.DashboardRefresher
 {
-    public sealed partial class PipeClient : IDisposable
+    /// <summary>
+    /// Explicit values 0 and 1 matter if the provider is written as a number; keep them stable.
+    /// </summary>
+    public enum DbProvider { Access = 0, SqlServer = 1 }
+
+    /// <summary>
+    /// Sensitive payload passed from Busy to DashboardRefresher at process start.
+    /// </summary>
+    public sealed class HandoffPayload
     {
-        private readonly string _pipeName;
-        private readonly CancellationTokenSource _cts;
-        private NamedPipeClientStream _pipe;
-        private StreamWriter _writer;
-        private readonly object _sync;
+        public DbProvider Provider { get; set; }
+        public string CompCode { get; set; }
+        public string FinYear { get; set; }
+
+        public int FirstOpenFY { get; set; }      // OpenedFy on Busy
+        public int WindowCodeAtOpen { get; set; }      // OpenedFy_Win on Busy
+        public DateTime CompFrmdate { get; set; }
+        public DateTime CompTodate { get; set; }
+        public DateTime StartDate { get; set; }
+        public DateTime EndDate { get; set; }
+        public CompSettingsSnapshot Snap { get; set; }
+
+        // SQL only (Provider == SqlServer)
+        public List<string> SqlSrcIp { get; set; }
         /// <summary>
-        /// Messages waiting to be handled, kept in first-in, first-out order.
+        /// Set together with SqlSrcIp, which is a list, so one payload can carry several server
+        /// addresses.
         /// </summary>
-        private readonly Queue<PipeMessage> _pending;
-        /// <summary>
-        /// A single callback, not an event; assigning it replaces any earlier handler.
-        /// </summary>
-        private Action<PipeMessage> _onMessage;
-
-        public void Dispose()
-        {
-            _cts?.Cancel();
-            _writer?.Dispose();
-            _pipe?.Dispose();
-            _cts?.Dispose();
-        }
-    }
-
-    /// Message exchanged over the NamedPipe.
-    public sealed class PipeMessage
-    {
-        /// Command verb (PIPE_CMD_*).
-        public string Command { get; set; }
-
-        /// <summary>
-        /// Timestamp is separate from the heartbeat and refresh times, which each have their own
-        /// field.
-        /// </summary>
-        public DateTime Timestamp { get; set; }
-
-        public DateTime HeartbeatTime { get; set; }
-
-        public DateTime RefreshStartTime { get; set; }
-
-        public DateTime RefreshEndTime { get; set; }
-
-        public int ProcessedCode { get; set; }
-
-        public List<string> Lines { get; set; }
-
-        /// Settings snapshot.
-        public CompSettingsSnapshot Settings { get; set; }
+        public string SqlCatalog { get; set; }
+        public string SqlWindowsUser { get; set; }
+        public string SqlProviderId { get; set; }
+        public int SqlConnectTimeoutMs { get; set; }
+        public int SqlPacketSize { get; set; }
     }
 }
