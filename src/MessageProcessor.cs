@@ -11,10 +11,6 @@ public partial class MessageProcessor
         {
             rawValue = System.Convert.ToInt32(newValue);
         }
-        public override int ToInt32()
-        {
-            return rawValue;
-        }
         public override uint ToUInt32()
         {
             // The bits of the int read as unsigned, so -1 becomes 4294967295.
